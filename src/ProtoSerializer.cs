@@ -559,7 +559,7 @@ protected override int GetKeyImpl(System.Type type)
 /// <summary>
 /// Keys outside 0–13 fall through the switch and write nothing.
 /// </summary>
-protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
 {
     switch(key) {
         case 0: Write((proto.msg_ingame.FrameInfo) value, dest);return;
@@ -578,7 +578,7 @@ protected internal override void Serialize(int key, object value, ProtoBuf.Proto
         case 13: Write((proto.msg_system.SystemResultCode) value, dest);return;
     }
 }
-protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 {
     switch(key) {
         case 0: return Read((proto.msg_ingame.FrameInfo) value, source);

@@ -7,8 +7,9 @@ var model = new ProtoSerializer();
 byte[] Encode(object msg) {
     var stream = new MemoryStream();
     model.Serialize(stream, msg);
-    Console.WriteLine($"{msg.GetType().Name}: {Convert.ToHexString(stream.ToArray())}");
-    return stream.ToArray();
+    var bytes = stream.ToArray();
+    Console.WriteLine($"{msg.GetType().Name}: {Convert.ToHexString(bytes)}");
+    return bytes;
 }
 
 var request = (LoginRequest)model.Deserialize(new MemoryStream(Encode(new LoginRequest { accessCode = "abc123" })), null, typeof(LoginRequest));

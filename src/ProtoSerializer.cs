@@ -22,7 +22,7 @@ private static void Write(proto.msg_ingame.FrameInfo obj, ProtoBuf.ProtoWriter d
         if(tmp != default(global::System.Int32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
-        } else {}
+        }
     }
     {
         global::System.Byte[] tmp = obj.input1;
@@ -30,14 +30,14 @@ private static void Write(proto.msg_ingame.FrameInfo obj, ProtoBuf.ProtoWriter d
         if(tmp != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteBytes(tmp, dest);
-        } else {}
+        }
     }
     {
         global::System.Byte[] tmp = obj.input2;
         if(tmp != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteBytes(tmp, dest);
-        } else {}
+        }
     }
     // Fields that the reader kept as extension data are written back after the known fields. A
     // message passed through this model therefore keeps field numbers it does not recognise.
@@ -125,7 +125,7 @@ private static void Write(proto.msg_ingame.MessageInput obj, ProtoBuf.ProtoWrite
         if(tmp != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteBytes(tmp, dest);
-        } else {}
+        }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
@@ -179,7 +179,7 @@ private static void Write(proto.msg_system.LoginRequest obj, ProtoBuf.ProtoWrite
         if(tmp != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(tmp, dest);
-        } else {}
+        }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
@@ -219,8 +219,8 @@ private static void Write(proto.msg_system.LoginResponse obj, ProtoBuf.ProtoWrit
             if(tmp != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
-            } else {}
-        } else {}
+            }
+        }
     }
     {
         global::System.String tmp = obj.playerId;
@@ -228,8 +228,8 @@ private static void Write(proto.msg_system.LoginResponse obj, ProtoBuf.ProtoWrit
             if(tmp != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
-            } else {}
-        } else {}
+            }
+        }
     }
     {
         global::System.String tmp = obj.accessCode;
@@ -237,8 +237,8 @@ private static void Write(proto.msg_system.LoginResponse obj, ProtoBuf.ProtoWrit
             if(tmp != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
-            } else {}
-        } else {}
+            }
+        }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
@@ -345,8 +345,8 @@ private static void Write(proto.msg_system.MessagePauseResponse obj, ProtoBuf.Pr
             if(tmp != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
-            } else {}
-        } else {}
+            }
+        }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
@@ -408,8 +408,8 @@ private static void Write(proto.msg_system.MessageResumeResponse obj, ProtoBuf.P
             if(tmp != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
-            } else {}
-        } else {}
+            }
+        }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
@@ -462,8 +462,8 @@ private static void Write(proto.msg_system.PingRequest obj, ProtoBuf.ProtoWriter
             if(tmp != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(tmp, dest);
-            } else {}
-        } else {}
+            }
+        }
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }

@@ -54,10 +54,7 @@ private static proto.msg_ingame.FrameInfo Read(proto.msg_ingame.FrameInfo obj, P
             // any of its contents are read.
             case 1: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_ingame.FrameInfo(), source);
             {
-                // .scalar Int32 status
-                global::System.Int32 tmp;
-                tmp = source.ReadInt32();
-                obj.status = tmp;
+                obj.status = source.ReadInt32();
                 break;
             }
             case 2: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_ingame.FrameInfo(), source);
@@ -205,11 +202,10 @@ private static proto.msg_system.LoginRequest Read(proto.msg_system.LoginRequest 
 private static void Write(proto.msg_system.LoginResponse obj, ProtoBuf.ProtoWriter dest) {
     if(obj.GetType()!=typeof(proto.msg_system.LoginResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.msg_system.LoginResponse), obj.GetType());
     {
-        global::System.Boolean tmp = obj.result;
         // result is written unconditionally, so false goes out explicitly as field 1 with value 0
         // rather than being omitted.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(obj.result, dest);
     }
     {
         global::System.String tmp = obj.cause;
@@ -248,10 +244,7 @@ private static proto.msg_system.LoginResponse Read(proto.msg_system.LoginRespons
         switch(num) {
             case 1: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.LoginResponse(), source);
             {
-                // .scalar Bool result
-                global::System.Boolean tmp;
-                tmp = source.ReadBoolean();
-                obj.result = tmp;
+                obj.result = source.ReadBoolean();
                 break;
             }
             case 2: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.LoginResponse(), source);
@@ -554,7 +547,7 @@ protected override int GetKeyImpl(System.Type type)
 {
     // A type that is not listed yields -1, which tells the base TypeModel that this model cannot
     // handle it.
-    return ((System.Collections.IList)knownTypes).IndexOf(type);
+    return System.Array.IndexOf(knownTypes, type);
 }
 /// <summary>
 /// Keys outside 0–13 fall through the switch and write nothing.

@@ -1,9 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Collections;
 using ProtoBuf;
-using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 /// <summary>
 /// Type model with a fixed Write/Read pair for each of the fourteen types in knownTypes. Field
 /// numbers and enum wire values in each pair must match what the peer uses, and the two halves of a
@@ -59,8 +54,6 @@ private static proto.msg_ingame.FrameInfo Read(proto.msg_ingame.FrameInfo obj, P
             }
             case 2: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_ingame.FrameInfo(), source);
             {
-                // .scalar Bytes input1
-                // bytes
                 byte[] tmp;
                 // AppendBytes adds onto any bytes already in input1. A field 2 that appears twice,
                 // or a Read into an existing instance, therefore yields the joined arrays rather
@@ -71,8 +64,6 @@ private static proto.msg_ingame.FrameInfo Read(proto.msg_ingame.FrameInfo obj, P
             }
             case 3: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_ingame.FrameInfo(), source);
             {
-                // .scalar Bytes input2
-                // bytes
                 byte[] tmp;
                 tmp = ProtoBuf.ProtoReader.AppendBytes(obj.input2, source);
                 if(tmp != null) obj.input2 = tmp;
@@ -132,8 +123,6 @@ private static proto.msg_ingame.MessageInput Read(proto.msg_ingame.MessageInput 
         switch(num) {
             case 1: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_ingame.MessageInput(), source);
             {
-                // .scalar Bytes input
-                // bytes
                 byte[] tmp;
                 // As with FrameInfo, bytes are appended to any existing input rather than
                 // replacing it.
@@ -186,7 +175,6 @@ private static proto.msg_system.LoginRequest Read(proto.msg_system.LoginRequest 
         switch(num) {
             case 1: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.LoginRequest(), source);
             {
-                // .scalar String accessCode
                 global::System.String tmp;
                 tmp = source.ReadString();
                 if(tmp!=null) obj.accessCode = tmp;
@@ -249,7 +237,6 @@ private static proto.msg_system.LoginResponse Read(proto.msg_system.LoginRespons
             }
             case 2: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.LoginResponse(), source);
             {
-                // .scalar String cause
                 global::System.String tmp;
                 tmp = source.ReadString();
                 if(tmp!=null) obj.cause = tmp;
@@ -257,7 +244,6 @@ private static proto.msg_system.LoginResponse Read(proto.msg_system.LoginRespons
             }
             case 3: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.LoginResponse(), source);
             {
-                // .scalar String playerId
                 global::System.String tmp;
                 tmp = source.ReadString();
                 if(tmp!=null) obj.playerId = tmp;
@@ -265,7 +251,6 @@ private static proto.msg_system.LoginResponse Read(proto.msg_system.LoginRespons
             }
             case 4: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.LoginResponse(), source);
             {
-                // .scalar String accessCode
                 global::System.String tmp;
                 tmp = source.ReadString();
                 if(tmp!=null) obj.accessCode = tmp;
@@ -299,7 +284,6 @@ private static proto.msg_system.MessagePauseRequest Read(proto.msg_system.Messag
         switch(num) {
             case 1: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.MessagePauseRequest(), source);
             {
-                // .scalar Enum status
                 proto.msg_system.PauseStatusCode tmp = default(proto.msg_system.PauseStatusCode);
                 int parsed = source.ReadInt32();
                 // The wire values are READY = 1 and PAUSED = 2, matching the writer. An unknown
@@ -349,7 +333,6 @@ private static proto.msg_system.MessagePauseResponse Read(proto.msg_system.Messa
         switch(num) {
             case 1: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.MessagePauseResponse(), source);
             {
-                // .scalar Enum status
                 proto.msg_system.PauseStatusCode tmp = default(proto.msg_system.PauseStatusCode);
                 // The same 1/2 mapping is used for the request, the response and the bare
                 // PauseStatusCode. All three must change together.
@@ -364,7 +347,6 @@ private static proto.msg_system.MessagePauseResponse Read(proto.msg_system.Messa
             }
             case 2: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.MessagePauseResponse(), source);
             {
-                // .scalar String playerId
                 global::System.String tmp;
                 tmp = source.ReadString();
                 if(tmp!=null) obj.playerId = tmp;
@@ -412,7 +394,6 @@ private static proto.msg_system.MessageResumeResponse Read(proto.msg_system.Mess
         switch(num) {
             case 1: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.MessageResumeResponse(), source);
             {
-                // .scalar String playerId
                 global::System.String tmp;
                 tmp = source.ReadString();
                 if(tmp!=null) obj.playerId = tmp;
@@ -466,7 +447,6 @@ private static proto.msg_system.PingRequest Read(proto.msg_system.PingRequest ob
         switch(num) {
             case 1: if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj= new proto.msg_system.PingRequest(), source);
             {
-                // .scalar String payload
                 global::System.String tmp;
                 tmp = source.ReadString();
                 // The payload is set only when field 1 is present, so an empty ping leaves the
